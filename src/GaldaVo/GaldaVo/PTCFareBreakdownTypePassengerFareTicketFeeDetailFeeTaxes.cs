@@ -1,0 +1,61 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace GaldaVo
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.0.30319.1")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.opentravel.org/OTA/2003/05")]
+    public class PTCFareBreakdownTypePassengerFareTicketFeeDetailFeeTaxes
+    {
+        private AirTaxType[] taxField;
+
+        private decimal amountField;
+
+        private bool amountFieldSpecified;
+
+        [XmlElement("Tax")]
+        public AirTaxType[] Tax
+        {
+            get
+            {
+                return this.taxField;
+            }
+            set
+            {
+                this.taxField = value;
+            }
+        }
+
+        [XmlAttribute]
+        public decimal Amount
+        {
+            get
+            {
+                return this.amountField;
+            }
+            set
+            {
+                this.amountField = value;
+            }
+        }
+
+        [XmlIgnore]
+        public bool AmountSpecified
+        {
+            get
+            {
+                return this.amountFieldSpecified;
+            }
+            set
+            {
+                this.amountFieldSpecified = value;
+            }
+        }
+    }
+}

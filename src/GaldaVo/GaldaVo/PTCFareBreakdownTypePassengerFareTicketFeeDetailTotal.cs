@@ -1,0 +1,46 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace GaldaVo
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.0.30319.1")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.opentravel.org/OTA/2003/05")]
+    public class PTCFareBreakdownTypePassengerFareTicketFeeDetailTotal
+    {
+        private PTCFareBreakdownTypePassengerFareTicketFeeDetailTotalType typeField;
+
+        private decimal amountField;
+
+        [XmlAttribute]
+        public PTCFareBreakdownTypePassengerFareTicketFeeDetailTotalType Type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+
+        [XmlAttribute]
+        public decimal Amount
+        {
+            get
+            {
+                return this.amountField;
+            }
+            set
+            {
+                this.amountField = value;
+            }
+        }
+    }
+}
