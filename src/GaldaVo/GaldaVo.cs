@@ -1023,4 +1023,62 @@ namespace GaldaVo {
         
         HeadOfHousehold,
     }
+    
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum FareInfoTypeDateType {
+        
+        LastRuleChange,
+        
+        RuleBecomesInvalid,
+        
+        RestrictiveFareEffective,
+        
+        RestrictiveFareDiscontinue,
+    }
+    
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum FareInfoTypeDiscountPricingType {
+        
+        Amount,
+        
+        Percent,
+    }
+    
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum PTCFareBreakdownTypePassengerFareTicketFeeDetailTotalType {
+        
+        Base,
+        
+        Tax,
+        
+        Total,
+    }
+    
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum PTCFareBreakdownTypePassengerFareUsage {
+        
+        PassengerFare,
+        
+        TicketFee,
+    }
+    
+    [System.Xml.Serialization.XmlType(Namespace="http://www.opentravel.org/OTA/2003/05")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum PricingSourceType {
+        
+        Published,
+        
+        Private,
+        
+        Both,
+    }
 }

@@ -897,4 +897,263 @@ namespace GaldaVo
             }
         }
     }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class GeneralMapping
+    {
+        
+        private string codeField;
+        
+        private string pMSCodeField;
+        
+        private string pMSNameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string PMSCode
+        {
+            get
+            {
+                return this.pMSCodeField;
+            }
+            set
+            {
+                this.pMSCodeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string PMSName
+        {
+            get
+            {
+                return this.pMSNameField;
+            }
+            set
+            {
+                this.pMSNameField = value;
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class CreditCardMapping : GeneralMapping
+    {
+        
+        public CreditCardMapping()
+        {
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class CustomerMapping : GeneralMapping
+    {
+        
+        public CustomerMapping()
+        {
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class GuaranteeMapping : GeneralMapping
+    {
+        
+        public GuaranteeMapping()
+        {
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class MarketSegmentMapping : GeneralMapping
+    {
+        
+        public MarketSegmentMapping()
+        {
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class SourceOfBusinessMapping : GeneralMapping
+    {
+        
+        public SourceOfBusinessMapping()
+        {
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class PMSStatusApplication : GeneralMapping
+    {
+        
+        public PMSStatusApplication()
+        {
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class TaxesTypeInformed
+    {
+        
+        private AmountDeterminationType typeField;
+        
+        private decimal percentField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public AmountDeterminationType Type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TypeSpecified
+        {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal Percent
+        {
+            get
+            {
+                return this.percentField;
+            }
+            set
+            {
+                this.percentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PercentSpecified
+        {
+            get;
+            set;
+        }
+    }
+    
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class FixedTaxesTypeInformed
+    {
+        
+        private AmountDeterminationType typeField;
+        
+        private decimal amountField;
+        
+        private string currencyCodeField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public AmountDeterminationType Type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TypeSpecified
+        {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal Amount
+        {
+            get
+            {
+                return this.amountField;
+            }
+            set
+            {
+                this.amountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountSpecified
+        {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CurrencyCode
+        {
+            get
+            {
+                return this.currencyCodeField;
+            }
+            set
+            {
+                this.currencyCodeField = value;
+            }
+        }
+    }
+    
+    [System.Serializable]
+    public enum EAccountType
+    {
+        
+        Guest,
+        
+        Entity,
+    }
+    
+    [System.Serializable]
+    public enum PMSRatePlans
+    {
+        
+        RoomOnly,
+        
+        BedAndBreakfast,
+        
+        HalfBoard,
+        
+        FullBoard,
+        
+        AllInclusive,
+    }
 }

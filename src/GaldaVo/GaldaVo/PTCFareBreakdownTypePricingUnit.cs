@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace GaldaVo
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.0.30319.1")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.opentravel.org/OTA/2003/05")]
+    public class PTCFareBreakdownTypePricingUnit
+    {
+        private string unitNumberField;
+
+        [XmlAttribute(DataType = "integer")]
+        public string UnitNumber
+        {
+            get
+            {
+                return this.unitNumberField;
+            }
+            set
+            {
+                this.unitNumberField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace GaldaVo
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.0.30319.1")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.opentravel.org/OTA/2003/05")]
+    public class PassengerTypeQuantityType
+    {
+        private string codeField;
+
+        private string quantityField;
+
+        [XmlAttribute]
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+        [XmlAttribute(DataType = "integer")]
+        public string Quantity
+        {
+            get
+            {
+                return this.quantityField;
+            }
+            set
+            {
+                this.quantityField = value;
+            }
+        }
+    }
+}
