@@ -7,8 +7,8 @@ namespace GaldaVo.Tests
     {
         private const string Mapping =
             "<TPAMapping ID=\"HOTEL1\">" +
-            "<RoomRateMappings RoomRateRPH=\"1\" OperatorCode=\"OP1\" PriceRateCode=\"BAR\" RoomTypeCode=\"DBL\" RatePlanCode=\"BedAndBreakfast\" NumberOfRooms=\"5\">" +
-            "<ImportReservations>true</ImportReservations><ExportPrices>false</ExportPrices></RoomRateMappings>" +
+            "<RoomRateMappings RoomRateRPH=\"1\" OperatorCode=\"OP1\" PriceRateCode=\"BAR\" RoomTypeCode=\"DBL\" RatePlanCode=\"BedAndBreakfast\" NumberOfRooms=\"5\" " +
+            "ImportReservations=\"true\" ExportPrices=\"false\" />" +
             "<EntityMapping Code=\"BKG\" PMSCode=\"E1\" PMSName=\"Booking\" RoomRateRPH=\"1\" />" +
             "<CurrencyMapping Code=\"EUR\" PMSCode=\"1\" PMSName=\"Euro\" />" +
             "<ServiceMapping Code=\"BRK\" PMSCode=\"S1\" SectionCode=\"FB\" ServiceCode=\"BF\" AccountType=\"Entity\" Type=\"HalfBoard\" Daily=\"true\" />" +

@@ -469,6 +469,7 @@ namespace GaldaVo
             set;
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool ImportReservations
         {
             get
@@ -488,6 +489,7 @@ namespace GaldaVo
             set;
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool ExportRestrictions
         {
             get
@@ -507,6 +509,7 @@ namespace GaldaVo
             set;
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool ExportPrices
         {
             get
@@ -526,6 +529,7 @@ namespace GaldaVo
             set;
         }
 
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool ExportAvailability
         {
             get
@@ -794,18 +798,18 @@ namespace GaldaVo
     public class SectionClassifier : Classifiers
     {
         
-        private Classifiers[] servicessField;
+        private Classifiers[] servicesField;
         
         [System.Xml.Serialization.XmlElementAttribute("Service")]
         public Classifiers[] Services
         {
             get
             {
-                return this.servicessField;
+                return this.servicesField;
             }
             set
             {
-                this.servicessField = value;
+                this.servicesField = value;
             }
         }
     }
